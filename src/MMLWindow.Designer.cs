@@ -60,11 +60,13 @@ namespace IppaiOPLL
 			//
 			this.compileButton.Name = "compileButton";
 			this.compileButton.Text = "Compile";
+			this.compileButton.Click += new System.EventHandler( this.compileButton_Click );
 			//
 			// saveButton
 			//
 			this.saveButton.Name = "saveButton";
 			this.saveButton.Text = "Save";
+			this.saveButton.Click += new System.EventHandler( this.saveButton_Click );
 			//
 			// addressLabel
 			//
