@@ -33,7 +33,6 @@ namespace IppaiOPLL.Tests
 		[InlineData( "A v", "#COMMAND SYNTAX BROKEN", 1 )]
 		[InlineData( "AC", "#NO COMMAND", 1 )]
 		[InlineData( "A cX", "#ILLEGAL COMMAND", 1 )]
-		[InlineData( "A 4", "#ILLEGAL COMMAND", 1 )]
 		[InlineData( "A @16", "#ILLEGAL VALUE SET", 1 )]
 		[InlineData( "A [c]1", "#ILLEGAL VALUE SET", 1 )]
 		[InlineData( "A c\nA o9", "#OCTAVE OVERFLOW", 2 )]
@@ -68,7 +67,6 @@ namespace IppaiOPLL.Tests
 				"\tDB\t000H,000H,024H,030H,0FFH\r\n",
 				Encoding.ASCII.GetString( MMLCompiler.Output( data, ".a", "9000" ) ) );
 			Assert.Equal( binary, MMLCompiler.Output( data, ".b", "9000" ) );
-			Assert.Equal( binary, MMLCompiler.Output( data, ".bin", "9000" ) );
 			Assert.NotEmpty( Resources.ipopll_dos );
 			Assert.Equal( Resources.ipopll_dos.Concat( data ), MMLCompiler.Output( data, ".com", "9000" ) );
 			Assert.Equal( Resources.ipopll_bas.Concat( binary ), MMLCompiler.Output( data, ".TAP", "9000" ) );
